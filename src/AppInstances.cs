@@ -16,7 +16,7 @@ using System.Windows.Forms;
 internal sealed class AppInstances
 {
     private static readonly InstanceProvider<MyComputer> computerProvider = new InstanceProvider<MyComputer>();
-    private static readonly InstanceProvider<ApplicationHost> componentProvider = new InstanceProvider<ApplicationHost>();
+    private static readonly InstanceProvider<ApplicationHost> applicationProvider = new InstanceProvider<ApplicationHost>();
     private static readonly InstanceProvider<User> userProvider = new InstanceProvider<User>();
     private static InstanceProvider<FormInstances> formsProvider = new InstanceProvider<FormInstances>();
     private static readonly InstanceProvider<WebServiceInstances> webServicesProvider = new InstanceProvider<WebServiceInstances>();
@@ -28,9 +28,9 @@ internal sealed class AppInstances
     }
 
     [DebuggerHidden]
-    internal static ApplicationHost GetComponent()
+    internal static ApplicationHost GetApplication()
     {
-        return componentProvider.GetInstance();
+        return applicationProvider.GetInstance();
     }
 
     [DebuggerHidden]

@@ -23,7 +23,7 @@ internal sealed class ApplicationHost : WindowsFormsApplicationBase
     [EditorBrowsable(EditorBrowsableState.Advanced)]
     internal static void Main(string[] args)
     {
-        AppInstances.GetComponent().Run(args);
+        AppInstances.GetApplication().Run(args);
     }
 
     [DebuggerStepThrough]

@@ -9,7 +9,7 @@ public class StartTests
     [Fact]
     public void TheApplicationMakesTheTrialFormItsMainForm()
     {
-        ApplicationHost host = AppInstances.GetComponent();
+        ApplicationHost host = AppInstances.GetApplication();
         // Run calls OnCreateMainForm before its message loop; the test calls it alone.
         typeof(ApplicationHost).GetMethod("OnCreateMainForm", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(host, null);
 
