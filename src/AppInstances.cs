@@ -55,7 +55,7 @@ internal sealed class AppInstances
     [MyGroupCollection("System.Windows.Forms.Form", "Create__Instance__", "Dispose__Instance__", "My.MyProject.Forms")]
     internal sealed class FormInstances
     {
-        public KeyDisplayForm mainForm;
+        public KeyDisplayForm keyDisplayForm;
         public TrialForm trialForm;
         [ThreadStatic]
         private static Hashtable formsBeingCreated;
