@@ -11,7 +11,7 @@ public class ModuleTests
         Assert.Same(AppInstances.GetForms(), AppInstances.GetForms());
         Assert.Same(AppInstances.GetWebServices(), AppInstances.GetWebServices());
         Assert.Same(MySettings.Default, SettingsAccess.GetSettings());
-        Assert.Same(Resources2.GetResourceManager(), Resources2.GetResourceManager());
-        Assert.Equal(t.cg(1713656500), Resources2.GetResourceManager().BaseName);
+        Assert.Same(Resources.GetResourceManager(), Resources.GetResourceManager());
+        Assert.Equal(t.cg(1713656500), Resources.GetResourceManager().BaseName);
     }
 }

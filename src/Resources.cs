@@ -12,7 +12,7 @@ using System.Resources;
 [StandardModule]
 [DebuggerNonUserCode]
 [GeneratedCode("System.Resources.Tools.StronglyTypedResourceBuilder", "4.0.0.0")]
-internal sealed class Resources2
+internal sealed class Resources
 {
     private static ResourceManager resourceMan;
     private static CultureInfo resourceCulture;
@@ -21,7 +21,7 @@ internal sealed class Resources2
     {
         if (object.ReferenceEquals(resourceMan, null))
         {
-            ResourceManager resourceManager = new ResourceManager(t.cg(1713656500), typeof(Resources2).Assembly);
+            ResourceManager resourceManager = new ResourceManager(t.cg(1713656500), typeof(Resources).Assembly);
             resourceMan = resourceManager;
         }
 
