@@ -49,10 +49,9 @@ internal sealed class DiagnosticLogger
         catch (Exception ex)
         {
             ProjectData.SetProjectError(ex);
-            Exception error = ex;
             // If logging itself fails, the user still sees the location and the full exception in
             // place of the log entry.
-            MessageBox.Show(t.cg(1713656191) + location + t.cg(1713656145) + error.ToString() + t.cg(1713656145), productName, MessageBoxButtons.OK, MessageBoxIcon.Hand);
+            MessageBox.Show(t.cg(1713656191) + location + t.cg(1713656145) + ex.ToString() + t.cg(1713656145), productName, MessageBoxButtons.OK, MessageBoxIcon.Hand);
             ProjectData.ClearProjectError();
         }
         finally

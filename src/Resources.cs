@@ -21,8 +21,7 @@ internal sealed class Resources
     {
         if (object.ReferenceEquals(resourceMan, null))
         {
-            ResourceManager resourceManager = new ResourceManager(t.cg(1713656500), typeof(Resources).Assembly);
-            resourceMan = resourceManager;
+            resourceMan = new ResourceManager(t.cg(1713656500), typeof(Resources).Assembly);
         }
 
         return resourceMan;
