@@ -15,7 +15,7 @@ using global::System.Windows.Forms;
 public sealed class KeyDisplayForm : Form
 {
     private IContainer components;
-    private TextBox inputTextBox;
+    private TextBox codeTextBox;
 
     public KeyDisplayForm()
     {
@@ -42,19 +42,19 @@ public sealed class KeyDisplayForm : Form
     private void InitializeComponent()
     {
         ComponentResourceManager resources = new ComponentResourceManager(typeof(KeyDisplayForm));
-        InputTextBox = new TextBox();
+        CodeTextBox = new TextBox();
         SuspendLayout();
-        InputTextBox.Font = new Font(t.cg(1713656136), 8.25f, FontStyle.Bold, GraphicsUnit.Point, 0);
-        InputTextBox.Location = new Point(29, 22);
-        InputTextBox.Name = t.cg(1713656237);
-        InputTextBox.Size = new Size(229, 20);
-        InputTextBox.TabIndex = 0;
-        InputTextBox.TextAlign = HorizontalAlignment.Center;
+        CodeTextBox.Font = new Font(t.cg(1713656136), 8.25f, FontStyle.Bold, GraphicsUnit.Point, 0);
+        CodeTextBox.Location = new Point(29, 22);
+        CodeTextBox.Name = t.cg(1713656237);
+        CodeTextBox.Size = new Size(229, 20);
+        CodeTextBox.TabIndex = 0;
+        CodeTextBox.TextAlign = HorizontalAlignment.Center;
 
         AutoScaleDimensions = new SizeF(6f, 13f);
         AutoScaleMode = AutoScaleMode.Font;
         ClientSize = new Size(292, 68);
-        Controls.Add(InputTextBox);
+        Controls.Add(CodeTextBox);
         Icon = (Icon)resources.GetObject(t.cg(1713656224));
         Name = t.cg(1713656211);
         Text = t.cg(1713656319);
@@ -62,11 +62,11 @@ public sealed class KeyDisplayForm : Form
         PerformLayout();
     }
 
-    internal TextBox InputTextBox
+    internal TextBox CodeTextBox
     {
         get
         {
-            return inputTextBox;
+            return codeTextBox;
         }
 
         // Synchronized makes concurrent assignments to the text box reference take the instance
@@ -74,7 +74,7 @@ public sealed class KeyDisplayForm : Form
         [MethodImpl(MethodImplOptions.Synchronized)]
         set
         {
-            inputTextBox = value;
+            codeTextBox = value;
         }
     }
 }

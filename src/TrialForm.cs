@@ -199,7 +199,7 @@ public sealed class TrialForm : Form
             num = checked(num + 5);
         }
         while (num <= 21);
-        eForm_Reg_Code.InputTextBox.Text = stringBuilder.ToString();
+        eForm_Reg_Code.CodeTextBox.Text = stringBuilder.ToString();
         eForm_Reg_Code.Show();
     }
 }

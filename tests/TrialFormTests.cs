@@ -63,7 +63,7 @@ public class TrialFormTests : IDisposable
         string fingerPrint = new Register().FingerPrint;
         string expected = string.Join(".", Enumerable.Range(0, 5).Select(i => fingerPrint.Substring(i * 5, 5)));
         KeyDisplayForm keyForm = Application.OpenForms.OfType<KeyDisplayForm>().Single();
-        Assert.Equal(expected, keyForm.InputTextBox.Text);
-        Assert.Matches("^[0-9A-F]{5}(\\.[0-9A-F]{5}){4}$", keyForm.InputTextBox.Text);
+        Assert.Equal(expected, keyForm.CodeTextBox.Text);
+        Assert.Matches("^[0-9A-F]{5}(\\.[0-9A-F]{5}){4}$", keyForm.CodeTextBox.Text);
     }
 }
