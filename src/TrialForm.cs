@@ -178,28 +178,26 @@ public sealed class TrialForm : Form
 
     private void ShowButton_Click(object sender, EventArgs e)
     {
-        var register = new Register();
         var stringBuilder = new StringBuilder();
-        string mW_Reg_Key = register.FingerPrint;
-        KeyDisplayForm eForm_Reg_Code = new KeyDisplayForm();
+        string fingerPrint = new Register().FingerPrint;
+        KeyDisplayForm keyDisplayForm = new KeyDisplayForm();
         // Cuts the fingerprint into five 5-character groups at positions 1, 6, 11, 16 and 21,
         // joined by dots, e.g. 25 characters give "AAAAA.BBBBB.CCCCC.DDDDD.EEEEE". Mid returns a
         // shorter or empty piece past the end, so a short fingerprint still gives five groups.
-        int num = 1;
+        int position = 1;
         do
         {
-            string value = Strings.Mid(mW_Reg_Key, num, 5);
-            stringBuilder.Append(value);
+            stringBuilder.Append(Strings.Mid(fingerPrint, position, 5));
             // No dot after the group starting at 21, the last one.
-            if (num < 21)
+            if (position < 21)
             {
                 stringBuilder.Append('.');
             }
 
-            num = checked(num + 5);
+            position += 5;
         }
-        while (num <= 21);
-        eForm_Reg_Code.CodeTextBox.Text = stringBuilder.ToString();
-        eForm_Reg_Code.Show();
+        while (position <= 21);
+        keyDisplayForm.CodeTextBox.Text = stringBuilder.ToString();
+        keyDisplayForm.Show();
     }
 }
